@@ -154,8 +154,8 @@ internal static partial class ExportsDefinitions0
 	}
 
 	/// <summary>
-	/// This is the last IPhysicalMeasurementProvider export in this class. The same contract is
-	/// exported many times, so imports of it should accept many.
+	/// This is an IPhysicalMeasurementProvider export. The same contract is exported many times, so
+	/// imports of it should accept many.
 	/// </summary>
 	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> aau(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
 	{
@@ -166,7 +166,7 @@ internal static partial class ExportsDefinitions0
 	}
 
 	/// <summary>
-	/// From here on, every method exports a System.ComponentModel.TypeConverter for one settings
+	/// From here through abz, every method exports a System.ComponentModel.TypeConverter for one settings
 	/// type. ConvertedType holds the full type name, and ConvertedTypeTag holds the same name
 	/// without its namespace. For example,
 	/// "NationalInstruments.Lumberjack.Providers.DAQmx.Model.PhysicalMeasurement" gives the tag
@@ -487,13 +487,366 @@ internal static partial class ExportsDefinitions0
 	}
 
 	/// <summary>
-	/// This exports a converter for SensorPowerType, which is the last export in this class.
+	/// This exports a converter for SensorPowerType.
 	/// </summary>
 	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> abx(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
 	{
 		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
 		{
 			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.SensorPowerType", "ConvertedTypeTag", "SensorPowerType", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33555462))
+		};
+	}
+
+	/// <summary>
+	/// aby through adn: the cache did not hold the converted types of the two TypeConverter exports
+	/// nor the element names and model types of the parser exports here, so ConvertedType,
+	/// ConvertedTypeTag and ExportTypeIdentity of those are empty strings and XmlLocalName is an
+	/// empty array (listed under no element). A type export's Accessors is its part's PartType; a
+	/// factory method's is one more than that of the factory-method export before it.
+	/// </summary>
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> aby(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "", "ConvertedTypeTag", "", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33555463))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> abz(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "System.ComponentModel.TypeConverter", "Metadata", StandardDictionaryGeneratorStub.d("ConvertedType", "", "ConvertedTypeTag", "", "ExportTypeIdentity", "System.ComponentModel.TypeConverter"), "Accessors", 33555464))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> aca(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IPhysicalMeasurementProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IPhysicalMeasurementProvider"), "Accessors", 33555465))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acb(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555466))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acc(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555467))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acd(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555468))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ace(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555469))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acf(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555470))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acg(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555471))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ach(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555472))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> aci(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555473))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acj(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555474))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ack(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555475))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acl(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555476))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acm(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555477))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acn(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555478))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> aco(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555479))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acp(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555480))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acq(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555481))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acr(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555482))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acs(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555483))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> act(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555484))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acu(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555485))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acv(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555486))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acw(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555487))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acx(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555488))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acy(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555489))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> acz(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555490))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ada(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555491))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adb(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition", "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"), "Accessors", 33555492))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adc(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668752))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> ade(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider"), "Accessors", 33555494))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adf(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668753))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adg(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider"), "Accessors", 33555496))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adh(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668754))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adi(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider"), "Accessors", 33555498))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adj(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668755))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adk(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider"), "Accessors", 33555500))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adl(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668756))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adm(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IInputModelProvider"), "Accessors", 33555502))
+		};
+	}
+
+	internal static System.Collections.Generic.IEnumerable<System.ComponentModel.Composition.Primitives.ExportDefinition> adn(System.ComponentModel.Composition.Primitives.ComposablePartDefinition @as)
+	{
+		return new System.ComponentModel.Composition.Primitives.ExportDefinition[]
+		{
+			CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[0], "XmlNamespace", new string[]
+			{
+				"http://www.ni.com/FlexLogger/DAQmx"
+			}, "ExportTypeIdentity", ""), "MembertType", MemberTypes.Method, "Accessors", 100668757))
 		};
 	}
 }

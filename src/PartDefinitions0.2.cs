@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
 using System.Diagnostics.CodeAnalysis;
-using Caching;
 
 /// <summary>
 /// Each method returns a prebuilt MEF ComposablePartDefinition, so composition can describe a part
@@ -11,7 +10,7 @@ using Caching;
 /// CachingStub0.CreatePartDefinition. The pointer signatures must match the target methods exactly,
 /// or the &amp;Method expression will not compile.
 /// </summary>
-public static unsafe class PartDefinitions0 {
+public static unsafe partial class PartDefinitions0 {
 
 	/// <summary>
 	/// The dictionary built by b has one entry, "PartType", whose value is a boxed int. Imports are

@@ -8,7 +8,7 @@ using System.ComponentModel.Composition.Primitives;
 /// the functions that enumerate its imports and exports, so the catalog can describe the part
 /// without reflecting over its type at startup.
 /// </summary>
-public static class PartDefinitions0
+public static partial class PartDefinitions0
 {
     public static unsafe ComposablePartDefinition k()
     {

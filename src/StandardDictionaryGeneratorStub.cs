@@ -5,13 +5,13 @@
 /// </summary>
 internal abstract class StandardDictionaryGeneratorStub
 {
-    internal static System.Collections.Generic.Dictionary<string, object> Create()
+    internal static System.Collections.Generic.Dictionary<string, object> a()
     {
         // Capacity zero allocates no buckets until the first Add; the caller may still add
         // entries, which grows the table as usual.
         return new System.Collections.Generic.Dictionary<string, object>(0);
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB)
+    internal static System.Collections.Generic.Dictionary<string, object> b(string paramA, object paramB)
     {
         // The returned dictionary is a new instance on every call, so callers may mutate it
         // without affecting other results.
@@ -22,7 +22,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramA, paramB);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD)
+    internal static System.Collections.Generic.Dictionary<string, object> c(string paramA, object paramB, string paramC, object paramD)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(2);
         // Keys are added in argument order, so a duplicate later in the list is what throws, and
@@ -31,7 +31,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramC, paramD);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF)
+    internal static System.Collections.Generic.Dictionary<string, object> d(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(3);
         dictionary.Add(paramA, paramB);
@@ -39,7 +39,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramE, paramF);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH)
+    internal static System.Collections.Generic.Dictionary<string, object> e(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(4);
         dictionary.Add(paramA, paramB);
@@ -48,7 +48,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramG, paramH);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ)
+    internal static System.Collections.Generic.Dictionary<string, object> f(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(5);
         dictionary.Add(paramA, paramB);
@@ -58,7 +58,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramI, paramJ);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL)
+    internal static System.Collections.Generic.Dictionary<string, object> g(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(6);
         dictionary.Add(paramA, paramB);
@@ -69,7 +69,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramK, paramL);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN)
+    internal static System.Collections.Generic.Dictionary<string, object> h(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(7);
         dictionary.Add(paramA, paramB);
@@ -81,7 +81,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramM, paramN);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN, string paramO, object paramP)
+    internal static System.Collections.Generic.Dictionary<string, object> i(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN, string paramO, object paramP)
     {
         System.Collections.Generic.Dictionary<string, object> dictionary = new System.Collections.Generic.Dictionary<string, object>(8);
         dictionary.Add(paramA, paramB);
@@ -94,7 +94,7 @@ internal abstract class StandardDictionaryGeneratorStub
         dictionary.Add(paramO, paramP);
         return dictionary;
     }
-    internal static System.Collections.Generic.Dictionary<string, object> Create(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN, string paramO, object paramP, string paramQ, object paramR)
+    internal static System.Collections.Generic.Dictionary<string, object> j(string paramA, object paramB, string paramC, object paramD, string paramE, object paramF, string paramG, object paramH, string paramI, object paramJ, string paramK, object paramL, string paramM, object paramN, string paramO, object paramP, string paramQ, object paramR)
     {
         // Capacity equals the number of pairs, e.g. nine here, so the table can hold them all
         // without rehashing. Callers with more than nine pairs have no overload and must build the
