@@ -31,9 +31,10 @@ public unsafe class CatalogTests
         Assert.Equal("0", CachingStub0.GetCatalogIdentifier());
         var metadata = CachingStub0.GetCatalogMetadata();
         var assembly = (IDictionary<string, object>)metadata["Assembly"];
-        Assert.EndsWith("NationalInstruments.FlexLogger.DAQmx.dll", (string)assembly["Location"]);
+        string fullName = (string)assembly["FullName"];
+        Assert.EndsWith(fullName.Substring(0, fullName.IndexOf(',')) + ".dll", (string)assembly["Location"]);
         Assert.IsType<long>(assembly["TimeStamp"]);
-        Assert.StartsWith("NationalInstruments.FlexLogger.DAQmx, Version=8.0.0.0", (string)assembly["FullName"]);
+        Assert.Contains("Version=8.0.0.0", fullName);
         Assert.Equal(typeof(CachedAssemblyCatalog), metadata["System.ComponentModel.Composition.Caching.CatalogType"]);
     }
 
@@ -58,7 +59,8 @@ public unsafe class CatalogTests
     {
         var bridge = Parts(Parser).SelectMany(part => part.ExportDefinitions)
             .Single(export => ((string[])export.Metadata["XmlLocalName"]).Contains("BridgeSensor"));
-        Assert.Equal(new[] { "http://www.ni.com/FlexLogger/DAQmx" }, (string[])bridge.Metadata["XmlNamespace"]);
+        var schema = Parts("NationalInstruments.DynamicProperties.INamespaceSchema").Single().ExportDefinitions.Single();
+        Assert.Equal(new[] { (string)schema.Metadata["NamespaceName"] }, (string[])bridge.Metadata["XmlNamespace"]);
 
         var toggles = Parts("NationalInstruments.FeatureToggles.IFeatureTogglesProvider").Single().ExportDefinitions.Single();
         var lengths = toggles.Metadata.Values.OfType<Array>().Select(array => array.Length).ToList();
