@@ -83,7 +83,9 @@ public unsafe class CatalogTests
             var import = Assert.IsType<ContractBasedImportDefinition>(Assert.Single(part.ImportDefinitions));
             Assert.Equal("NationalInstruments.Composition.ICompositionHost", import.ContractName);
             Assert.Equal("NationalInstruments.Composition.ICompositionHost", import.RequiredTypeIdentity);
+            Assert.False(import.IsPrerequisite);
         }
+        Assert.True(Assert.Single(Parts("NationalInstruments.Hmi.Core.SystemReflection.ICeipReflector").Single().ImportDefinitions).IsPrerequisite);
         Assert.Empty(Parts("NationalInstruments.FeatureToggles.IFeatureTogglesProvider").Single().ImportDefinitions);
     }
 

@@ -12,7 +12,7 @@ public static class CachingHost
     public static void AssignFactories()
     {
         CachingStub0.ExportDefinitionFactory = (part, data) => new ExportDefinition((string)data["ContractName"], (IDictionary<string, object>)data["Metadata"]);
-        CachingStub0.ImportDefinitionFactory = (part, data) => new ContractBasedImportDefinition((string)data["ContractName"], (string)data["RequiredTypeIdentity"], null, ImportCardinality.ExactlyOne, false, true, CreationPolicy.Any);
+        CachingStub0.ImportDefinitionFactory = (part, data) => new ContractBasedImportDefinition((string)data["ContractName"], (string)data["RequiredTypeIdentity"], null, ImportCardinality.ExactlyOne, false, data.TryGetValue("ImportType", out object importType) && "Parameter".Equals(importType), CreationPolicy.Any);
         CachingStub0.PartDefinitionFactory = (metadata, imports, exports) => new CachedPartDefinition(metadata, imports, exports);
     }
 }
