@@ -9,13 +9,13 @@ internal static partial class ExportsDefinitions0
   /// The part definition passed in becomes the owner of the export, so the same part must be passed
   /// in that declares the factory method.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afa(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afa(ComposablePartDefinition partDefinition)
   {
     // The array always holds exactly one definition. A part with several exports gets one of these
     // methods per export, not a longer array here.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "CombFilterModel"
       }, "XmlNamespace", new string[1]
@@ -30,14 +30,14 @@ internal static partial class ExportsDefinitions0
   /// again below with a different Accessors value, so several parts supply it and importers of it
   /// must accept many.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afb(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afb(ComposablePartDefinition partDefinition)
   {
     // Provider exports carry only ContractName, Metadata and Accessors. They have no MembertType
     // entry, unlike the parser exports, so the outer dictionary is built from three key and value
     // pairs instead of four.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555626))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555626))
     };
   }
 
@@ -45,13 +45,13 @@ internal static partial class ExportsDefinitions0
   /// Exports the ICutoffFrequencyCalculationStrategyProvider contract. Three methods in this class
   /// export it, each with its own Accessors value.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afc(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afc(ComposablePartDefinition partDefinition)
   {
     // ExportTypeIdentity repeats the contract name. Keep the two strings equal when the contract
     // is renamed.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555628))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555628))
     };
   }
 
@@ -59,13 +59,13 @@ internal static partial class ExportsDefinitions0
   /// Parser export for HardwareDefinedFilterModel. The XML local name and the type in
   /// ExportTypeIdentity match here, but other entries in this class show they need not match.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afd(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afd(ComposablePartDefinition partDefinition)
   {
     // The XmlLocalName and XmlNamespace values are one-element string arrays, not plain strings.
     // Keep that shape when adding an element name.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "HardwareDefinedFilterModel"
       }, "XmlNamespace", new string[1]
@@ -79,25 +79,25 @@ internal static partial class ExportsDefinitions0
   /// A second IFilterModelProvider export. The Accessors value is the only thing that separates it
   /// from the other exports of this contract.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afe(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afe(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555632))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555632))
     };
   }
 
   /// <summary>
   /// Parser export for PredefinedAdcTimingModeBasedFilterModel in the DAQmx XML namespace.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> aff(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> aff(ComposablePartDefinition partDefinition)
   {
     // The factory method takes an IElementCreateInfo, as the signature in ExportTypeIdentity
     // shows. MemberTypes.Method marks the export as sitting on a method, not on a type or
     // property.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "PredefinedAdcTimingModeBasedFilterModel"
       }, "XmlNamespace", new string[1]
@@ -110,22 +110,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IFilterModelProvider export that goes with the predefined ADC timing mode filter model.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afg(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afg(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555635))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555635))
     };
   }
 
   /// <summary>
   /// Parser export for PxiAnalogLowpassFilterModel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afh(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afh(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "PxiAnalogLowpassFilterModel"
       }, "XmlNamespace", new string[1]
@@ -138,11 +138,11 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IFilterModelProvider export that goes with the PXI analog lowpass filter model.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afi(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afi(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555637))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555637))
     };
   }
 
@@ -150,11 +150,11 @@ internal static partial class ExportsDefinitions0
   /// Parser export for SCExpressCustomAdcTimingModeBasedFilterModel, the last filter element type
   /// listed in this class.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afj(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afj(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "SCExpressCustomAdcTimingModeBasedFilterModel"
       }, "XmlNamespace", new string[1]
@@ -167,22 +167,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IFilterModelProvider export that goes with the custom ADC timing mode filter model.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afk(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afk(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555640))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IFilterModelProvider"), "Accessors", 33555640))
     };
   }
 
   /// <summary>
   /// Second ICutoffFrequencyCalculationStrategyProvider export.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afl(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afl(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555642))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555642))
     };
   }
 
@@ -190,11 +190,11 @@ internal static partial class ExportsDefinitions0
   /// Third ICutoffFrequencyCalculationStrategyProvider export. Like the other two, it differs only
   /// in its Accessors value.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afm(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afm(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555644))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Filtering.Internal.ICutoffFrequencyCalculationStrategyProvider"), "Accessors", 33555644))
     };
   }
 
@@ -202,11 +202,11 @@ internal static partial class ExportsDefinitions0
   /// First IExcitationModelProvider export. Each excitation element type below is paired with one
   /// of these provider exports.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afn(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afn(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555657))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555657))
     };
   }
 
@@ -215,13 +215,13 @@ internal static partial class ExportsDefinitions0
   /// Several excitation element names share that one type, so the XML local name, not the type,
   /// decides which export is matched.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afo(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afo(ComposablePartDefinition partDefinition)
   {
     // Metadata keys are plain strings, including MembertType as spelled. Changing a key's spelling
     // changes which key the metadata holds.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "CurrentExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -234,11 +234,11 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IExcitationModelProvider export that goes with the current excitation element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afp(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afp(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555659))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555659))
     };
   }
 
@@ -246,11 +246,11 @@ internal static partial class ExportsDefinitions0
   /// DifferentialTransformerVoltageExcitationModel is also read through ExcitationApiModel. Its own
   /// Accessors value keeps it a separate export from the other ExcitationApiModel parsers.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afq(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afq(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "DifferentialTransformerVoltageExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -264,22 +264,22 @@ internal static partial class ExportsDefinitions0
   /// IExcitationModelProvider export that goes with the differential transformer voltage excitation
   /// element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afr(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afr(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555663))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555663))
     };
   }
 
   /// <summary>
   /// IepeExcitationModel is read through ExcitationApiModel as well.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afs(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afs(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "IepeExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -292,11 +292,11 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IExcitationModelProvider export that goes with the IEPE excitation element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> aft(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> aft(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555665))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555665))
     };
   }
 
@@ -305,11 +305,11 @@ internal static partial class ExportsDefinitions0
   /// like its neighbors. Keep that pairing when editing these entries, because the element name and
   /// the type name do not follow the same pattern.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afu(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afu(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "PoweredSensorApiModel"
       }, "XmlNamespace", new string[1]
@@ -322,22 +322,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IExcitationModelProvider export that goes with the powered sensor element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afv(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afv(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555667))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555667))
     };
   }
 
   /// <summary>
   /// RtdExcitationModel is read through ExcitationApiModel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afw(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afw(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "RtdExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -350,22 +350,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IExcitationModelProvider export that goes with the RTD excitation element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afx(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afx(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555669))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555669))
     };
   }
 
   /// <summary>
   /// SensorPowerExcitationModel is read through ExcitationApiModel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afy(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afy(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "SensorPowerExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -378,11 +378,11 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IExcitationModelProvider export that goes with the sensor power excitation element.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> afz(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> afz(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555671))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IExcitationModelProvider"), "Accessors", 33555671))
     };
   }
 
@@ -390,11 +390,11 @@ internal static partial class ExportsDefinitions0
   /// VoltageExcitationModel is read through ExcitationApiModel. It has no provider export directly
   /// after it, unlike the other excitation elements.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> aga(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> aga(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "VoltageExcitationModel"
       }, "XmlNamespace", new string[1]
@@ -408,13 +408,13 @@ internal static partial class ExportsDefinitions0
   /// The XML element LegacyCounterInputChannel has its own model type, separate from
   /// CounterInputChannel below. Files that use either element name can still be read.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agb(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agb(ComposablePartDefinition partDefinition)
   {
     // Channel element names drop the Model suffix that the channel model type names carry, for
     // example AnalogInputChannel read by AnalogInputChannelModel.
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "LegacyCounterInputChannel"
       }, "XmlNamespace", new string[1]
@@ -428,22 +428,22 @@ internal static partial class ExportsDefinitions0
   /// First IChannelAdapterProvider export. This contract is exported again after each channel
   /// parser below.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agc(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agc(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555676))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555676))
     };
   }
 
   /// <summary>
   /// Parser export for AnalogInputChannel elements.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agd(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agd(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "AnalogInputChannel"
       }, "XmlNamespace", new string[1]
@@ -456,22 +456,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IChannelAdapterProvider export that goes with the analog input channel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> age(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> age(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555678))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555678))
     };
   }
 
   /// <summary>
   /// Parser export for AnalogOutputChannel elements.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agf(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agf(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "AnalogOutputChannel"
       }, "XmlNamespace", new string[1]
@@ -484,11 +484,11 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IChannelAdapterProvider export that goes with the analog output channel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agg(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agg(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555680))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555680))
     };
   }
 
@@ -496,11 +496,11 @@ internal static partial class ExportsDefinitions0
   /// Parser export for CounterInputChannel elements. Its model type is separate from the legacy
   /// counter input model.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agh(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agh(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "CounterInputChannel"
       }, "XmlNamespace", new string[1]
@@ -513,22 +513,22 @@ internal static partial class ExportsDefinitions0
   /// <summary>
   /// IChannelAdapterProvider export that goes with the counter input channel.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agi(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agi(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555683))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555683))
     };
   }
 
   /// <summary>
   /// Parser export for DigitalInputChannel elements.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agj(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agj(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]
       {
         "DigitalInputChannel"
       }, "XmlNamespace", new string[1]
@@ -542,11 +542,11 @@ internal static partial class ExportsDefinitions0
   /// IChannelAdapterProvider export that goes with the digital input channel. It is the last export
   /// described in this class.
   /// </summary>
-  internal static IEnumerable<ExportDefinition> agk(ComposablePartDefinition @as)
+  internal static IEnumerable<ExportDefinition> agk(ComposablePartDefinition partDefinition)
   {
     return new ExportDefinition[1]
     {
-      CachingStub0.CreateExportDefinition(@as, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555685))
+      CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.Model.Internal.IChannelAdapterProvider"), "Accessors", 33555685))
     };
   }
 }
