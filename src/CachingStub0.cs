@@ -51,13 +51,13 @@ public static class CachingStub0
 		// delegate rather than one that calls through a null function pointer.
 		Func<ComposablePartDefinition, IEnumerable<ImportDefinition>> importDefinitions = importDefinitionsFactory != IntPtr.Zero
 			? part => ((delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)(void*)importDefinitionsFactory)(part)
-			: (Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>)null;
+			: null;
 		// Same rule for exports: IntPtr.Zero becomes a null delegate, and any other value is
 		// treated as the address of a static method taking the part definition and returning its
 		// export definitions.
 		Func<ComposablePartDefinition, IEnumerable<ExportDefinition>> exportDefinitions = exportDefinitionsFactory != IntPtr.Zero
 			? part => ((delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)(void*)exportDefinitionsFactory)(part)
-			: (Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>)null;
+			: null;
 		// Wrapping the pointers in Func delegates lets the host-supplied factory stay free of
 		// unsafe code. The lambdas capture the pointer values, so the address is resolved on every
 		// call and nothing is built until the factory invokes the delegate.
